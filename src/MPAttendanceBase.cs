@@ -1,0 +1,16 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+
+    /// <summary>
+    /// None is 0, the default, even though it is listed last.
+    /// </summary>
+    public enum MPAttendanceBase
+    {
+        
+        Attendance = 1,
+        
+        None = 0
+    }
+}
