@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Dynamic;
 using Microsoft.Dynamics.Ax.Xpp;
-using Dynamics.Ax.Application;
+using Dynamics.AX.Application;
 using XppGlobal = Global;
 namespace Dynamics.AX.Application
 {
