@@ -4,6 +4,7 @@ namespace Dynamics.AX.Application.Tests
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using Dynamics.AX.Application.ExtensibleEnumValues;
     using Xunit;
 
@@ -21,20 +22,22 @@ namespace Dynamics.AX.Application.Tests
             int fields = 0;
             foreach (Type holder in holders)
             {
+                try
+                {
+                    RuntimeHelpers.RunClassConstructor(holder.TypeHandle);
+                }
+                catch (TypeInitializationException e)
+                {
+                    failures.Add($"{holder.Name}: {e.InnerException?.Message}");
+                    continue;
+                }
                 foreach (FieldInfo field in holder.GetFields(BindingFlags.Public | BindingFlags.Static))
                 {
                     fields++;
-                    try
+                    string resolved = Enum.GetName(field.FieldType, field.GetValue(null));
+                    if (resolved != field.Name)
                     {
-                        string resolved = Enum.GetName(field.FieldType, field.GetValue(null));
-                        if (resolved != field.Name)
-                        {
-                            failures.Add($"{holder.Name}.{field.Name} resolved to {resolved ?? "no member"}");
-                        }
-                    }
-                    catch (TypeInitializationException e)
-                    {
-                        failures.Add($"{holder.Name}.{field.Name}: {e.InnerException?.Message}");
+                        failures.Add($"{holder.Name}.{field.Name} resolved to {resolved ?? "no member"}");
                     }
                 }
             }
