@@ -1116,7 +1116,7 @@ namespace Dynamics.AX.Application
     public enum STSPayEnquiryMessageType
     {
         /// <summary>
-        /// A single member with value 0, so every value of this type is either WPSPRMSG or out of
+        /// A single member with value 0, so every value of this type is either WPSPRREQ or out of
         /// range.
         /// </summary>
         WPSPRREQ,
