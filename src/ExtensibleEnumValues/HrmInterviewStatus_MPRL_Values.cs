@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// <summary>
         /// Resolved by symbol since the extension value has no fixed integer.
         /// </summary>
-        public static readonly HrmInterviewStatus ReScheduled = ((HrmInterviewStatus)PredefinedFunctions.EnumSymbol2EnumValue("HrmInterviewStatus", "ReScheduled"));
+        public static readonly HrmInterviewStatus ReScheduled = (HrmInterviewStatus)PredefinedFunctions.EnumSymbol2EnumValue("HrmInterviewStatus", "ReScheduled");
 
         static HrmInterviewStatus_MPRL_Values()
         {

@@ -10,9 +10,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class STSAccrPaymStatus_Values
     {
-        public static readonly STSAccrPaymStatus Draft = ((STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "Draft"));
-        public static readonly STSAccrPaymStatus PendingPayment = ((STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "PendingPayment"));
-        public static readonly STSAccrPaymStatus Paid = ((STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "Paid"));
+        public static readonly STSAccrPaymStatus Draft = (STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "Draft");
+        public static readonly STSAccrPaymStatus PendingPayment = (STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "PendingPayment");
+        public static readonly STSAccrPaymStatus Paid = (STSAccrPaymStatus)PredefinedFunctions.EnumSymbol2EnumValue("STSAccrPaymStatus", "Paid");
 
         /// <summary>
         /// Empty static constructor; the lookups run once, on first use of the class.

@@ -10,8 +10,8 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class STSLocationType_Values
     {
-        public static readonly STSLocationType Location = ((STSLocationType)PredefinedFunctions.EnumSymbol2EnumValue("STSLocationType", "Location"));
-        public static readonly STSLocationType OnlineMeeting = ((STSLocationType)PredefinedFunctions.EnumSymbol2EnumValue("STSLocationType", "OnlineMeeting"));
+        public static readonly STSLocationType Location = (STSLocationType)PredefinedFunctions.EnumSymbol2EnumValue("STSLocationType", "Location");
+        public static readonly STSLocationType OnlineMeeting = (STSLocationType)PredefinedFunctions.EnumSymbol2EnumValue("STSLocationType", "OnlineMeeting");
 
         /// <summary>
         /// Empty static constructor keeps the fields initialised in type-initialiser order when the

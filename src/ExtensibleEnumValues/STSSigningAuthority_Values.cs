@@ -10,9 +10,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class STSSigningAuthority_Values
     {
-        public static readonly STSSigningAuthority Static = ((STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "Static"));
-        public static readonly STSSigningAuthority OfferSignatory = ((STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "OfferSignatory"));
-        public static readonly STSSigningAuthority Grade = ((STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "Grade"));
+        public static readonly STSSigningAuthority Static = (STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "Static");
+        public static readonly STSSigningAuthority OfferSignatory = (STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "OfferSignatory");
+        public static readonly STSSigningAuthority Grade = (STSSigningAuthority)PredefinedFunctions.EnumSymbol2EnumValue("STSSigningAuthority", "Grade");
 
         /// <summary>
         /// Empty static constructor; fields are read only after the runtime resolves them.
